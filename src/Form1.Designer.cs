@@ -52,6 +52,7 @@ namespace WindowsApplicationForm1
       this.label5 = new System.Windows.Forms.Label();
       this.tabPage6 = new System.Windows.Forms.TabPage();
       this.ETSI_Send_To_Port = new System.Windows.Forms.Button();
+      this.ETSI_Send_Test = new System.Windows.Forms.Button();
       this.groupBox7 = new System.Windows.Forms.GroupBox();
       this.ETSI_Flow_XON_XOFF = new System.Windows.Forms.CheckBox();
       this.ETSI_Flow_CTS_RTS = new System.Windows.Forms.CheckBox();
@@ -339,6 +340,7 @@ namespace WindowsApplicationForm1
       // tabPage6
       // 
       this.tabPage6.Controls.Add(this.ETSI_Send_To_Port);
+      this.tabPage6.Controls.Add(this.ETSI_Send_Test);
       this.tabPage6.Controls.Add(this.groupBox7);
       this.tabPage6.Controls.Add(this.groupBox6);
       this.tabPage6.Controls.Add(this.groupBox5);
@@ -355,6 +357,13 @@ namespace WindowsApplicationForm1
       this.ETSI_Send_To_Port.Name = "ETSI_Send_To_Port";
       this.ETSI_Send_To_Port.UseVisualStyleBackColor = false;
       this.ETSI_Send_To_Port.Click += new System.EventHandler(this.ETSI_Send_To_Port_Click);
+      // 
+      // ETSI_Send_Test
+      // 
+      resources.ApplyResources(this.ETSI_Send_Test, "ETSI_Send_Test");
+      this.ETSI_Send_Test.Name = "ETSI_Send_Test";
+      this.ETSI_Send_Test.UseVisualStyleBackColor = false;
+      this.ETSI_Send_Test.Click += new System.EventHandler(this.ETSI_Send_Test_Message);
       // 
       // groupBox7
       // 
@@ -595,36 +604,42 @@ namespace WindowsApplicationForm1
       resources.ApplyResources(this.ETSI_Port_8, "ETSI_Port_8");
       this.ETSI_Port_8.Name = "ETSI_Port_8";
       this.ETSI_Port_8.UseVisualStyleBackColor = true;
+      this.ETSI_Port_8.Click += new System.EventHandler(this.ETSI_Report_Port_Settings);
       // 
       // ETSI_Port_7
       // 
       resources.ApplyResources(this.ETSI_Port_7, "ETSI_Port_7");
       this.ETSI_Port_7.Name = "ETSI_Port_7";
       this.ETSI_Port_7.UseVisualStyleBackColor = true;
+      this.ETSI_Port_7.Click += new System.EventHandler(this.ETSI_Report_Port_Settings);
       // 
       // ETSI_Port_6
       // 
       resources.ApplyResources(this.ETSI_Port_6, "ETSI_Port_6");
       this.ETSI_Port_6.Name = "ETSI_Port_6";
       this.ETSI_Port_6.UseVisualStyleBackColor = true;
+      this.ETSI_Port_6.Click += new System.EventHandler(this.ETSI_Report_Port_Settings);
       // 
       // ETSI_Port_5
       // 
       resources.ApplyResources(this.ETSI_Port_5, "ETSI_Port_5");
       this.ETSI_Port_5.Name = "ETSI_Port_5";
       this.ETSI_Port_5.UseVisualStyleBackColor = true;
+      this.ETSI_Port_5.Click += new System.EventHandler(this.ETSI_Report_Port_Settings);
       // 
       // ETSI_Port_4
       // 
       resources.ApplyResources(this.ETSI_Port_4, "ETSI_Port_4");
       this.ETSI_Port_4.Name = "ETSI_Port_4";
       this.ETSI_Port_4.UseVisualStyleBackColor = true;
+      this.ETSI_Port_4.Click += new System.EventHandler(this.ETSI_Report_Port_Settings);
       // 
       // ETSI_Port_3
       // 
       resources.ApplyResources(this.ETSI_Port_3, "ETSI_Port_3");
       this.ETSI_Port_3.Name = "ETSI_Port_3";
       this.ETSI_Port_3.UseVisualStyleBackColor = true;
+      this.ETSI_Port_3.Click += new System.EventHandler(this.ETSI_Report_Port_Settings);
       // 
       // ETSI_Port_2
       // 
@@ -1008,6 +1023,7 @@ namespace WindowsApplicationForm1
     private System.Windows.Forms.Button SetCIP;
     private System.Windows.Forms.TabPage tabPage6;
     private System.Windows.Forms.Button ETSI_Send_To_Port;
+    private System.Windows.Forms.Button ETSI_Send_Test;
     private System.Windows.Forms.GroupBox groupBox7;
     private System.Windows.Forms.CheckBox ETSI_Flow_XON_XOFF;
     private System.Windows.Forms.CheckBox ETSI_Flow_CTS_RTS;

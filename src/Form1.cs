@@ -168,7 +168,7 @@ namespace WindowsApplicationForm1 {
 
     // Sets the ET-RI's IP number
     void SetUIP_Click(object sender, EventArgs e) {
-      try { IPAddress.Parse(ET_Set_Up_UIP.Text); }
+      try { IPAddress.Parse(ET_Set_Up_UIP.Text.Replace(" ", "")); }
       catch (Exception ex) { RecBuf = ex.ToString(); ET_Set_Up_UIP.Text = "000.000.000.000"; }
       // The new address goes to the current UIP before UIP is switched. Switching first would send
       // it to the new address. The 1 s wait then gives the unit time before Update_Status queries
