@@ -96,10 +96,11 @@ namespace Stubs {
         return null;
       }
       string Command = Encoding.UTF8.GetString(Data);
-      if (Command.Length == 4 && Command[0] == 'S' && Port_Number(Command) > 0 && Command.Substring(2) == ".?") {
+      int n = Port_Number(Command);
+      if (Command.Length == 4 && Command[0] == 'S' && n > 0 && Command.Substring(2) == ".?") {
         // A port never set has the power-on settings: 9600 baud, 8 data bits, no parity, 1 stop
         // bit, no flow control.
-        byte[] Settings = Port_Settings[Port_Number(Command)] ?? new byte[] { 0x48, 0x46, 0x40 };
+        byte[] Settings = Port_Settings[n] ?? new byte[] { 0x48, 0x46, 0x40 };
         return new byte[] { 0x55, (byte)Command[1], 0x2E, Settings[0], Settings[1], Settings[2] };
       }
       string Answer = null;
