@@ -106,7 +106,8 @@ namespace WindowsApplicationForm1 {
           // address.
           Byte[] receiveBytes = receivingUdpClient.Receive(ref Receive_EP);
           RecBuf = Encoding.UTF8.GetString(receiveBytes);
-          CheckLED();
+          // The LEDs belong to the form's thread, so CheckLED runs there.
+          Invoke(new MethodInvoker(CheckLED));
         }
 	      catch(Exception e) {
           // The exception text is stored as the reply so it shows up in the next Print, and the
@@ -160,7 +161,9 @@ namespace WindowsApplicationForm1 {
 
     void Connect_Click(object sender, EventArgs e) {
       // The masked box pads octets with spaces, as in DefaultIP, and IPAddress.Parse needs them
-      // removed.
+      // removed. An address that does not parse shows as zeros and is not taken.
+      try { IPAddress.Parse(ET_Connect_IP.Text.Replace(" ", "")); }
+      catch (Exception) { ET_Connect_IP.Text = "000.000.000.000"; return; }
       UIP = ET_Connect_IP.Text.Replace(" ", "");
       DisplayUIP.Text = UIP;
       Update_Status();
@@ -168,8 +171,9 @@ namespace WindowsApplicationForm1 {
 
     // Sets the ET-RI's IP number
     void SetUIP_Click(object sender, EventArgs e) {
+      // An address that does not parse shows as zeros and is neither sent nor taken.
       try { IPAddress.Parse(ET_Set_Up_UIP.Text.Replace(" ", "")); }
-      catch (Exception ex) { RecBuf = ex.ToString(); ET_Set_Up_UIP.Text = "000.000.000.000"; }
+      catch (Exception ex) { RecBuf = ex.ToString(); ET_Set_Up_UIP.Text = "000.000.000.000"; return; }
       // The new address goes to the current UIP before UIP is switched. Switching first would send
       // it to the new address. The 1 s wait then gives the unit time before Update_Status queries
       // it at the new address.

@@ -13,7 +13,8 @@ namespace WindowsApplicationForm1.Tests {
   /// <summary>
   /// One Form1 for the whole run, started through the program's entry point, with the unit's
   /// stand-in on 127.0.0.2. The form's listeners hold ports 1200 and 1201 for the life of the
-  /// process. Every call on a control runs on the form's own thread.
+  /// process. Every call on a control runs on the form's own thread, and a call from any other
+  /// thread throws, as it does under a debugger.
   /// </summary>
   static class Running {
     public const string Unit_IP = "127.0.0.2";
@@ -21,6 +22,7 @@ namespace WindowsApplicationForm1.Tests {
     public static readonly Form Form = Start();
 
     static Form Start() {
+      Control.CheckForIllegalCrossThreadCalls = true;
       Thread UI = new Thread(() => typeof(Form1).Assembly.EntryPoint.Invoke(null, null));
       UI.SetApartmentState(ApartmentState.STA);
       UI.IsBackground = true;

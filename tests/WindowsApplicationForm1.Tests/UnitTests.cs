@@ -1,5 +1,7 @@
 using System.Net;
 using System.Net.Sockets;
+using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using Stubs;
 using Xunit;
@@ -75,6 +77,17 @@ namespace WindowsApplicationForm1.Tests {
     }
 
     [Fact]
+    public void Relay_States_The_Unit_Sends_Unasked_Show_On_The_LEDs() {
+      Running.Connect(Running.Unit_IP);
+      Running.On(() => Running.Click("Pattern4"));
+      using (UdpClient Sender = new UdpClient(new IPEndPoint(IPAddress.Parse("127.0.0.5"), 0))) {
+        Sender.Send(Encoding.ASCII.GetBytes("B11110000"), 9, new IPEndPoint(IPAddress.Loopback, Form1.Cnt_Port));
+      }
+      Thread.Sleep(500);
+      Assert.Equal(new[] { true, true, true, true, false, false, false, false }, Running.LEDs());
+    }
+
+    [Fact]
     public void No_Unit_At_The_Address_Leaves_The_Status_Lines_Empty() {
       // A socket that never answers holds the address, so the form's own listener does not take
       // the queries.
@@ -85,11 +98,18 @@ namespace WindowsApplicationForm1.Tests {
     }
 
     [Fact]
-    public void Unparseable_Unit_IP_Becomes_Zeros_And_The_Unit_Stays() {
+    public void Unparseable_Address_Becomes_Zeros_And_The_Form_Keeps_The_Unit() {
       Running.Connect(Running.Unit_IP);
       Running.Type_And_Click("ET_Set_Up_UIP", Running.Padded("999.0.0.1"), "SetUIP");
       Assert.Equal("000.000.000.000", Running.On(() => Running.Find<MaskedTextBox>("ET_Set_Up_UIP").Text));
       Assert.Equal(IPAddress.Parse(Running.Unit_IP), Running.Unit.UIP);
+      // The zeros are not adopted: the form still targets the unit.
+      Assert.Equal(Running.Padded(Running.Unit_IP), Running.On(() => Running.Find<MaskedTextBox>("ET_Connect_IP").Text));
+      Assert.Equal(Running.Unit_IP, Running.Status()[3]);
+      // Report takes no unparseable address either.
+      Running.Connect("999.0.0.1");
+      Assert.Equal("000.000.000.000", Running.On(() => Running.Find<MaskedTextBox>("ET_Connect_IP").Text));
+      Assert.Equal(Running.Unit_IP, Running.On(() => Running.Find<TextBox>("DisplayUIP").Text));
     }
   }
 }
