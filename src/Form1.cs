@@ -414,8 +414,8 @@ namespace WindowsApplicationForm1 {
 
       // Byte 5 holds bit 0 for CTS/RTS and bit 1 for XON/XOFF. With both set, plus 0x40, it is
       // 0x43.
-      if (ETSI_Flow_CTS_RTS.Checked == true) { Byte_Group[5] |= (byte)(1<<0);}
-      if (ETSI_Flow_XON_XOFF.Checked == true) { Byte_Group[5] |= (byte)(1<<1); }
+      if (ETSI_Flow_CTS_RTS.Checked == true) { Byte_Group[5] |= 1<<0;}
+      if (ETSI_Flow_XON_XOFF.Checked == true) { Byte_Group[5] |= 1<<1; }
 
       // Bit 6 (0x40) is set on the three setting bytes, and no field reaches it: the highest baud
       // code is 0x0E and byte 4 tops out at 0x3E. For example, 9600 baud gives 0x48, and even
