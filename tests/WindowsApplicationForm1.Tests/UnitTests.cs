@@ -8,8 +8,8 @@ using Xunit;
 
 namespace WindowsApplicationForm1.Tests {
   /// <summary>
-  /// The status, network setup and relay jobs, against the unit's stand-in. Each test connects to
-  /// the stand-in first.
+  /// Unit status, network setup and relays against the unit's stand-in. Each test connects to the
+  /// stand-in first.
   /// </summary>
   public class UnitTests {
     static readonly bool[] None = new bool[8];
