@@ -90,13 +90,13 @@ namespace Stubs {
 
     // Port 1201: status queries, network settings and serial port settings.
     byte[] Config_Command(byte[] Data) {
-      // 0x55, port digit, 0x2E, then the baud, line format and flow control bytes.
-      if (Data.Length == 6 && Data[0] == 0x55 && Data[1] >= '1' && Data[1] <= '8' && Data[2] == 0x2E) {
-        Port_Settings[Data[1] - '0'] = new byte[] { Data[3], Data[4], Data[5] };
-        return null;
-      }
       string Command = Encoding.UTF8.GetString(Data);
       int n = Port_Number(Command);
+      // 0x55, port digit, 0x2E, then the baud, line format and flow control bytes.
+      if (Data.Length == 6 && Data[0] == 0x55 && n > 0 && Data[2] == 0x2E) {
+        Port_Settings[n] = new byte[] { Data[3], Data[4], Data[5] };
+        return null;
+      }
       if (Command.Length == 4 && Command[0] == 'S' && n > 0 && Command.Substring(2) == ".?") {
         // A port never set has the power-on settings: 9600 baud, 8 data bits, no parity, 1 stop
         // bit, no flow control.
